@@ -20,15 +20,14 @@ namespace UnityEngineProxy
                                                                                        int verticalOverFlow, int horizontalOverflow, bool updateBounds, int anchor,
                                                                                        float extentsX, float extentsY, float pivotX, float pivotY, bool generateOutOfBounds)
         {
-            // Pinning keeps the string's characters from moving while native code reads them, and
-            // the pointer is passed as an int address, so this assumes 32-bit pointers.
+            // Pinning keeps the string's characters from moving while native code reads them.
             fixed (char* str_pinned = str)
             {
                 // The generator goes over as a GC handle, not its cached native pointer, so native
                 // code can reach the managed object; the handle must be freed after the call.
                 long handle = GCHandledObjects.ObjectToGCHandle(self);
 
-                bool returnValue = PInvokeCalls.TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(handle, (int)(str_pinned), (font == null) ? 0 : ((UnityEngine.Object)font).m_CachedPtr, color, fontSize, lineSpacing, style, richText, resizeTextForBestFit, resizeTextMinSize, resizeTextMaxSize, verticalOverFlow, horizontalOverflow, updateBounds, anchor, extentsX, extentsY, pivotX, pivotY, generateOutOfBounds);
+                bool returnValue = PInvokeCalls.TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(handle, (IntPtr)str_pinned, (font == null) ? 0 : ((UnityEngine.Object)font).m_CachedPtr, color, fontSize, lineSpacing, style, richText, resizeTextForBestFit, resizeTextMinSize, resizeTextMaxSize, verticalOverFlow, horizontalOverflow, updateBounds, anchor, extentsX, extentsY, pivotX, pivotY, generateOutOfBounds);
 
                 GCHandledObjects.FreeGCHandledObject(handle);
 
